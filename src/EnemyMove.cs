@@ -2,6 +2,10 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class EnemyMove : MonoBehaviour {
+	public Transform Player;
+	public int MoveSpeed;
+	public int MinDist;
+	public int MaxDist;
 	
 	
 	public EnemyMove()
